@@ -1,0 +1,23 @@
+using Melteria.Masterdata.Enums;
+
+namespace Melteria.Masterdata.Args.AdditionalInfoType;
+
+/// <summary>
+/// Filter; each nullable obligatoriness means "any" when null.
+/// </summary>
+public sealed class AdditionalInfoTypeCreateFilteredQueryArgs
+{
+    public string Name { get; init; }
+
+    public string ValidationRegex { get; init; }
+
+    public ObligatorinessEnum? UserObligatoriness { get; init; }
+
+    public ObligatorinessEnum? PatientObligatoriness { get; init; }
+
+    public ObligatorinessEnum? BranchObligatoriness { get; init; }
+
+    public ObligatorinessEnum? RegisterationObligatoriness { get; init; }
+
+    public ObligatorinessEnum? ProviderObligatoriness { get; init; }
+}

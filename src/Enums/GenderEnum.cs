@@ -1,0 +1,11 @@
+namespace Melteria.Masterdata.Enums;
+
+public enum GenderEnum : byte
+{
+    /// <summary>
+    /// Both is 0, so an unset gender means both.
+    /// </summary>
+    Both,
+    Male,
+    Female
+}
