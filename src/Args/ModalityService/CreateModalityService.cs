@@ -46,4 +46,9 @@ namespace Melteria.Masterdata.Args.ModalityService
         /// </summary>
         public decimal PatientMaxWeight { get; init; }
     }
+
+    public sealed class ModalityServiceValueObjectArgs : Shared.ValueObjectArgs
+    {
+
+    }
 }

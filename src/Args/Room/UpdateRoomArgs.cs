@@ -1,4 +1,3 @@
-using Melteria.Masterdata.DTOs.Room;
 using System;
 using System.Collections.Generic;
 

@@ -1,0 +1,6 @@
+namespace Melteria.Masterdata.Common;
+
+public interface IEventWithCurrentUser
+{
+    CurrentUserEto CurrentUser { get; set; }
+}

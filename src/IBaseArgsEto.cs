@@ -1,0 +1,8 @@
+namespace Melteria;
+
+/// <summary>
+/// Marker carried by every event transfer object (Eto).
+/// </summary>
+public interface IBaseArgsEto
+{
+}
