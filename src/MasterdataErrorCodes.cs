@@ -26,7 +26,7 @@ public static class MasterdataErrorCodes
     public const string NoPriceListServices = "ErrorCode:Masterdata:422";
     public const string MultipleMainPriceListsNotAllowed = "ErrorCode:Masterdata:423";
     public const string MultipleSheetsEcxelFile = "ErrorCode:Masterdata:424";
-    public const string MultipleModalitiesNotAllowed = "ErrorCode:Masterdata:421";
+    public const string MultipleModalitiesNotAllowed = "ErrorCode:Masterdata:430";
     public const string DepositGreaterThanPrice = "ErrorCode:Masterdata:427";
     public const string InvalidEmptyEntityList = "ErrorCode:Masterdata:428";
     public const string AllEntitiesAlreadyExist = "ErrorCode:Masterdata:429";
