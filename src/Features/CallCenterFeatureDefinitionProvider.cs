@@ -25,10 +25,10 @@ namespace Melteria.Masterdata.Features
         public override void Define(IFeatureDefinitionContext context)
 
         {
-            var featureGroup = context.AddGroup("CallCenter", L("Feature:CallCenterGroup"));
+            var featureGroup = context.AddGroup(CallCenterFeatures.GroupName, L("Feature:CallCenterGroup"));
             // Defaults to off; the two true arguments make it visible to clients and let it be
             // toggled.
-            featureGroup.AddFeature("CallCenter.Enable", "false",
+            featureGroup.AddFeature(CallCenterFeatures.Enable, "false",
                 L("Feature:CallCenterEnable"),
                 L("Feature:CallCenterEnableDescription"),
                 new ToggleStringValueType(), true, true);

@@ -13,9 +13,9 @@ namespace Melteria.Masterdata.Features
         public override void Define(IFeatureDefinitionContext context)
 
         {
-            var featureGroup = context.AddGroup("ModalityScheduling", L("Feature:ModalitySchedulingGroup"));
+            var featureGroup = context.AddGroup(ModalitySchedulingFeatures.GroupName, L("Feature:ModalitySchedulingGroup"));
             // The feature key string is what checks elsewhere refer to; renaming it breaks them.
-            featureGroup.AddFeature("ModalityScheduling.Enable", "false",
+            featureGroup.AddFeature(ModalitySchedulingFeatures.Enable, "false",
                 L("Feature:ModalitySchedulingEnable"),
                 L("Feature:ModalitySchedulingEnableDescription"),
                 new ToggleStringValueType(), true, true);
