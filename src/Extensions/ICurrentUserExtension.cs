@@ -8,7 +8,7 @@ public static class ICurrentUserExtension
     public static CurrentUserEto ToCustomCurrentUser(this ICurrentUser currentUser)
     {
         // Id and UserName stay null when nobody is signed in.
-        return (new CurrentUserEto(currentUser.Id, currentUser.UserName));
+        return new CurrentUserEto(currentUser.Id, currentUser.UserName);
     }
 
 }
